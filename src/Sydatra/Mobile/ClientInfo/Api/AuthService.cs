@@ -1,0 +1,104 @@
+using IdentityModel.Client;
+using Sydatra.Mobile.ClientInfo.Properties;
+using Sydatra.Mobile.ClientInfo.ViewModels;
+using ReactiveUI;
+using Splat;
+using System;
+using System.Reactive.Subjects;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Sydatra.Mobile.ClientInfo.Api
+{
+    public class AuthService
+    {
+        readonly BehaviorSubject<AuthToken> _authTokens;
+        readonly SettingsService _settings;
+
+        public AuthService()
+        {
+            _settings = Locator.Current.GetService<SettingsService>();
+            _authTokens = new BehaviorSubject<AuthToken>(_settings.AuthToken);
+        }
+
+        public IObservable<AuthToken> AuthTokens => _authTokens;
+
+        public async Task<AuthToken> Autentificate(string login, string pass)
+        {
+            var res = Validate(await CreateClient().RequestResourceOwnerPasswordAsync(login, pass));
+            var token = new AuthToken(res.AccessToken, res.RefreshToken, res.ExpiresIn);
+            return NextToken(token);
+        }
+
+        private AuthToken NextToken(AuthToken token)
+        {
+            _settings.AuthToken = token;
+            _authTokens.OnNext(token);
+            return token;
+        }
+
+        private static TokenResponse Validate(TokenResponse res)
+        {
+            if (res.IsError)
+            {
+                ParseError(res);
+            }
+
+            return res;
+        }
+
+        private static void ParseError(TokenResponse res)
+        {
+            if (res.Exception == null)
+            {
+                string errorDescription;
+                if (res.Error == "invalid_grant")
+                {
+                    if (res.ErrorDescription == "invalid_username_or_password")
+                    {
+                        throw new Exception(Resources.InvalidUsernameOrPassword);
+                    }
+
+                    Locator.Current.GetService<IScreen>().Router.NavigateAndReset.Execute(new LoginViewModel())
+                        .Subscribe();
+
+                    throw new Exception(Resources.AuthorizationErrorInvalidGrant);
+                }
+
+                errorDescription = $"{res.Error}: \n{res.ErrorDescription}";
+                throw new Exception(errorDescription);
+            }
+
+            throw res.Exception;
+        }
+
+        public async Task<AuthToken> RefreshToken()
+        {
+            try
+            {
+                var token = _settings.AuthToken;
+                if (string.IsNullOrWhiteSpace(token.RefreshToken))
+                {
+                    throw new InvalidOperationException("No refresh token");
+                }
+
+                var res = Validate(await CreateClient().RequestRefreshTokenAsync(token.RefreshToken));
+                var newToken = new AuthToken(res.AccessToken, res.RefreshToken, res.ExpiresIn);
+                return NextToken(newToken);
+            }
+            catch
+            {
+                NextToken(new AuthToken(null, null, -1));
+                throw;
+            }
+        }
+        
+        private TokenClient CreateClient() => new TokenClient(_settings.ServerAddress + "/connect/token", "Sydatra.Api");
+    
+        public bool IsAuthorized => _settings.AuthToken.IsValid;
+
+        public AuthToken AuthToken => _settings.AuthToken;
+
+        public bool NeedRefresh => _settings.AuthToken.NeedRefresh;
+    }
+}

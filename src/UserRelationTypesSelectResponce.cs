@@ -1,0 +1,23 @@
+namespace Sydatra.Api.Client
+{
+    using Newtonsoft = global::Newtonsoft;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
+    public class UserRelationTypesSelectResponce : SelectResponceBaseOfUserRelationTypeView
+    {
+        [Newtonsoft.Json.JsonConstructor]
+        public UserRelationTypesSelectResponce(System.Collections.Generic.IEnumerable<UserRelationTypeView> data, int total) : base(data, total)
+        {
+        }
+
+        public string ToJson() 
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
+        }
+    
+        public static UserRelationTypesSelectResponce FromJson(string data) 
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<UserRelationTypesSelectResponce>(data);
+        }
+    } 
+}
