@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections.Generic;
 
 namespace Sydatra.Api.Client {

@@ -1,4 +1,3 @@
-using System = System;
 using Newtonsoft.Json;
 
 #pragma warning disable // Disable all warnings

@@ -1,4 +1,3 @@
-using System = global::System;
 
 #pragma warning disable // Disable all warnings
 

@@ -1,4 +1,3 @@
-using System = System;
 
 #pragma warning disable  // Disable all warnings
 

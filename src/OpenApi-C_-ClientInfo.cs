@@ -1,4 +1,3 @@
-using System = global::System;
 namespace Sydatra.Api.Client
 {
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]

@@ -1,4 +1,3 @@
-using System = System;
 using System.Linq;
 using Newtonsoft.Json;
 

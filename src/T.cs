@@ -1,4 +1,3 @@
-using System = global::System;
 
 namespace Sydatra.Api.Client
 {
@@ -176,6 +175,29 @@ namespace Sydatra.Api.Client
         }
     }
     
+    /// <summary>
+    /// GetTransactionsRequest
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
+    public class GetTransactionsRequest : SelectRequestBaseOfTransactionsFilter
+    {
+        [Newtonsoft.Json.JsonConstructor]
+        public GetTransactionsRequest(TransactionsFilter filter, Paginator page)
+            : base(filter, page)
+        {
+        }
+
+        public new string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this);
+        }
+
+        public static new GetTransactionsRequest FromJson(string data)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<GetTransactionsRequest>(data);
+        }
+    }
+
     /// <summary>
     /// TransactionsFilter
     /// </summary>

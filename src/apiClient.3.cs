@@ -4,8 +4,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using ReactiveUI;
-using ReactiveUI.Fody.Helpers;
 
 #pragma warning disable // Disable all warnings
 
