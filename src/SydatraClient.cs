@@ -3,8 +3,12 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 
 namespace Sydatra.Api.Client {
     using System = global::System;
@@ -383,6 +387,79 @@ namespace Sydatra.Api.Client {
 
         public static CashdeskToGoodTypeView FromJson(string data) {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<CashdeskToGoodTypeView>(data);
+        }
+    }
+
+    /// <summary>
+    /// Клиент API сервера Sydatra: вызовы с токеном доступа пользователя.
+    /// </summary>
+    public class SydatraClient {
+        private readonly HttpClient _httpClient;
+
+        public SydatraClient(string serverAddress, string accessToken) {
+            _httpClient = new HttpClient { BaseAddress = new Uri(serverAddress.TrimEnd('/') + "/") };
+            _httpClient.SetBearerToken(accessToken);
+            _httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+        }
+
+        /// <summary>
+        /// Установки, доступные пользователю.
+        /// </summary>
+        public Task<InstallationsSelectResponce> GetInstallationsAsync() {
+            return SendAsync<InstallationsSelectResponce>(HttpMethod.Get, "api/installations", null);
+        }
+
+        /// <summary>
+        /// Информация о карте по UID в установке.
+        /// </summary>
+        public Task<CardInfoResponse> GetClientInfoByCardUidAsync(GetClientInfoByCardUidRequest request) {
+            return SendAsync<CardInfoResponse>(HttpMethod.Post, "api/cards/info", request.ToJson());
+        }
+
+        /// <summary>
+        /// Транзакции карт.
+        /// </summary>
+        public Task<GetTransactionsResponse> GetTransactionsAsync(GetTransactionsRequest request) {
+            return SendAsync<GetTransactionsResponse>(HttpMethod.Post, "api/transactions", request.ToJson());
+        }
+
+        private async Task<T> SendAsync<T>(HttpMethod method, string url, string body) {
+            using (var request = new HttpRequestMessage(method, url)) {
+                if (body != null) {
+                    request.Content = new StringContent(body, Encoding.UTF8, "application/json");
+                }
+
+                using (var response = await _httpClient.SendAsync(request).ConfigureAwait(false)) {
+                    var content = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    if (!response.IsSuccessStatusCode) {
+                        throw new SydatraApiException(response.StatusCode, content);
+                    }
+
+                    return JsonConvert.DeserializeObject<T>(content);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Ошибка, которую вернул сервер: код ответа и описание ошибки.
+    /// </summary>
+    public class SydatraApiException : Exception {
+        public SydatraApiException(HttpStatusCode statusCode, string response)
+            : base(DescribeError(statusCode, response)) {
+            StatusCode = statusCode;
+        }
+
+        public HttpStatusCode StatusCode { get; }
+
+        private static string DescribeError(HttpStatusCode statusCode, string response) {
+            var json = response?.TrimStart().StartsWith("{") == true ? JObject.Parse(response) : null;
+            if (json?["isErrorDescription"]?.Value<bool>() == true) {
+                var errors = ErrorDescription.FromJson(response).Errors ?? new ErrorInfo[0];
+                return string.Join("\n", errors.Select(e => e.Message ?? e.Code));
+            }
+
+            return $"{(int)statusCode} {statusCode}";
         }
     }
 }

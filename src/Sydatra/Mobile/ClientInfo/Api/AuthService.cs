@@ -3,7 +3,9 @@ using Sydatra.Mobile.ClientInfo.Properties;
 using Sydatra.Mobile.ClientInfo.ViewModels;
 using ReactiveUI;
 using Splat;
+using Sydatra.Api.Client;
 using System;
+using System.Net.Http;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -25,7 +27,7 @@ namespace Sydatra.Mobile.ClientInfo.Api
 
         public async Task<AuthToken> Autentificate(string login, string pass)
         {
-            var res = Validate(await CreateClient().RequestResourceOwnerPasswordAsync(login, pass));
+            var res = Validate(await CreateClient().RequestPasswordTokenAsync(login, pass));
             var token = new AuthToken(res.AccessToken, res.RefreshToken, res.ExpiresIn);
             return NextToken(token);
         }
@@ -56,13 +58,13 @@ namespace Sydatra.Mobile.ClientInfo.Api
                 {
                     if (res.ErrorDescription == "invalid_username_or_password")
                     {
-                        throw new Exception(Resources.InvalidUsernameOrPassword);
+                        throw new Exception(Properties.Resources.InvalidUsernameOrPassword);
                     }
 
                     Locator.Current.GetService<IScreen>().Router.NavigateAndReset.Execute(new LoginViewModel())
                         .Subscribe();
 
-                    throw new Exception(Resources.AuthorizationErrorInvalidGrant);
+                    throw new Exception(Properties.Resources.AuthorizationErrorInvalidGrant);
                 }
 
                 errorDescription = $"{res.Error}: \n{res.ErrorDescription}";
@@ -93,7 +95,17 @@ namespace Sydatra.Mobile.ClientInfo.Api
             }
         }
         
-        private TokenClient CreateClient() => new TokenClient(_settings.ServerAddress + "/connect/token", "Sydatra.Api");
+        private TokenClient CreateClient() => new TokenClient(new HttpClient(), new TokenClientOptions { Address = _settings.ServerAddress + "/connect/token", ClientId = "Sydatra.Api" });
+
+        public async Task<SydatraClient> CreateApiClient()
+        {
+            if (NeedRefresh)
+            {
+                await RefreshToken();
+            }
+
+            return new SydatraClient(_settings.ServerAddress, AuthToken.Token);
+        }
     
         public bool IsAuthorized => _settings.AuthToken.IsValid;
 

@@ -160,7 +160,7 @@ namespace Sydatra.Mobile.ClientInfo.Views
                 }
             }
 
-            var font = Device.RuntimePlatform == "Android"
+            var font = Xamarin.Forms.Device.RuntimePlatform == "Android"
                 ? "FontAwesome.otf#Font Awesome 5 Free Sold"
                 : "Assets/Fonts/FontAwesome.otf#Font Awesome 5 Free";
 

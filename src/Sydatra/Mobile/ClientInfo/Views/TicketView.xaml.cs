@@ -12,22 +12,22 @@ namespace Sydatra.Mobile.ClientInfo.Views
         {
             InitializeComponent();
             name.Text = Name;
-            amount.Text = string.Format(Resources.NumberTickets, Amount);
+            amount.Text = string.Format(Properties.Resources.NumberTickets, Amount);
             if (Amount == decimal.Zero)
             {
-                from.Text = Resources.Spent;
+                from.Text = Properties.Resources.Spent;
                 from.TextColor = Color.FromHex("#FFA3A9");
             }
             else
             {
                 if(to.HasValue && to < DateTime.Now)
                 {
-                    from.Text = $"{Resources.Expired} {to:dd.MM.yyyy}";
+                    from.Text = $"{Properties.Resources.Expired} {to:dd.MM.yyyy}";
                     from.TextColor = Color.FromHex("#FFA3A9");
                 } 
                 else
                 {
-                    from.Text = string.Format(Resources.FromTo, to?.ToString() ?? Resources.NotLimited);
+                    from.Text = string.Format(Properties.Resources.FromTo, to?.ToString() ?? Properties.Resources.NotLimited);
                 }    
                 
             }

@@ -1,0 +1,13 @@
+using System;
+
+namespace Sydatra.Mobile.ClientInfo.Interfaces
+{
+    public interface ICardReaderManager
+    {
+        IObservable<string> CardReaded { get; }
+
+        void Open();
+
+        void Close();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Sydatra.Mobile.ClientInfo.Interfaces
+{
+    public interface IUIManager
+    {
+        void SetDarkToolbar();
+
+        void SetLightToolbar();
+    }
+}

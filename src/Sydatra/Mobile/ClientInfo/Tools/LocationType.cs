@@ -1,0 +1,9 @@
+namespace Sydatra.Mobile.ClientInfo.Tools
+{
+    public enum LocationType
+    {
+        Operator,
+        Cashdesk,
+        Entrance
+    }
+}
