@@ -5,7 +5,7 @@ using System;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
 
-namespace Sydatra.Phone
+namespace Sydatra.Host
 {
     public class NfcReader : ICardReaderManager
     {

@@ -11,7 +11,7 @@ using System.Text;
 using System.Threading;
 using Xamarin.Forms;
 
-namespace Sydatra.Phone
+namespace Sydatra.Host
 {
     public class Phone
     {

@@ -4,7 +4,7 @@ using System;
 using System.Linq;
 using Xamarin.Forms;
 
-namespace Sydatra.Phone
+namespace Sydatra.Host
 {
     public static class Program
     {

@@ -17,21 +17,9 @@ namespace ReactiveUI.XamForms
     // RoutingState, which takes RxApp.MainThreadScheduler), and registers again whenever Splat's resolver is replaced.
     internal static class PlatformRegistrations
     {
-        static bool _done;
-
         [System.Runtime.CompilerServices.ModuleInitializer]
-        public static void Ensure()
+        internal static void Initialize()
         {
-            lock (typeof(PlatformRegistrations))
-            {
-                if (_done)
-                {
-                    return;
-                }
-
-                _done = true;
-            }
-
             // Outside a test runner, as the platform does with its dispatcher: the stand-in has no UI thread, so "the
             // main thread" is whichever thread runs (work scheduled on it runs at once, or after the current item).
             if (!ModeDetector.InUnitTestRunner())
