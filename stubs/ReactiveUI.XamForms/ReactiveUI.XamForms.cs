@@ -206,8 +206,5 @@ namespace ReactiveUI.Events.XamForms
 
         public IObservable<EventArgs> Completed => Observable.FromEvent<EventHandler, EventArgs>(
             h => (s, e) => h(e), h => _data.Completed += h, h => _data.Completed -= h);
-
-        public IObservable<TextChangedEventArgs> TextChanged => Observable.FromEvent<EventHandler<TextChangedEventArgs>, TextChangedEventArgs>(
-            h => (s, e) => h(e), h => _data.TextChanged += h, h => _data.TextChanged -= h);
     }
 }

@@ -15,8 +15,6 @@ namespace Xamarin.Forms
         bool _isFocused;
         ResourceDictionary _resources;
 
-        public event EventHandler<FocusEventArgs> Focused;
-
         public bool IsVisible
         {
             get { return _isVisible; }
@@ -44,10 +42,6 @@ namespace Xamarin.Forms
 
         public double WidthRequest { get; set; } = -1;
 
-        public double Opacity { get; set; } = 1;
-
-        public bool InputTransparent { get; set; }
-
         public Style Style { get; set; }
 
         public ResourceDictionary Resources
@@ -59,27 +53,8 @@ namespace Xamarin.Forms
         public bool Focus()
         {
             IsFocused = true;
-            Focused?.Invoke(this, new FocusEventArgs(this, true));
             return true;
         }
-
-        public void Unfocus()
-        {
-            IsFocused = false;
-        }
-    }
-
-    public class FocusEventArgs : EventArgs
-    {
-        public FocusEventArgs(VisualElement visualElement, bool isFocused)
-        {
-            VisualElement = visualElement;
-            IsFocused = isFocused;
-        }
-
-        public VisualElement VisualElement { get; }
-
-        public bool IsFocused { get; }
     }
 
     public class View : VisualElement
@@ -115,8 +90,6 @@ namespace Xamarin.Forms
     public abstract class Layout : View
     {
         public Thickness Padding { get; set; }
-
-        public bool IsClippedToBounds { get; set; }
     }
 
     [ContentProperty("Children")]
@@ -245,14 +218,13 @@ namespace Xamarin.Forms
             }
         }
 
-        public ScrollOrientation Orientation { get; set; }
-
         protected override IEnumerable<Element> OwnChildren()
         {
             return base.OwnChildren().Concat(new Element[] { Content });
         }
     }
 
+    [ContentProperty("Text")]
     public class Label : View
     {
         string _text;
@@ -274,23 +246,6 @@ namespace Xamarin.Forms
         public TextAlignment HorizontalTextAlignment { get; set; }
 
         public TextAlignment VerticalTextAlignment { get; set; }
-
-        public LineBreakMode LineBreakMode { get; set; } = LineBreakMode.WordWrap;
-
-        public int MaxLines { get; set; } = -1;
-    }
-
-    public class TextChangedEventArgs : EventArgs
-    {
-        public TextChangedEventArgs(string oldTextValue, string newTextValue)
-        {
-            OldTextValue = oldTextValue;
-            NewTextValue = newTextValue;
-        }
-
-        public string OldTextValue { get; }
-
-        public string NewTextValue { get; }
     }
 
     public class Entry : View
@@ -299,26 +254,15 @@ namespace Xamarin.Forms
 
         public event EventHandler Completed;
 
-        public event EventHandler<TextChangedEventArgs> TextChanged;
-
         // What typing does; two-way bound by default.
         [TwoWayByDefault]
         public string Text
         {
             get { return _text; }
-            set
-            {
-                var old = _text;
-                if (Set(ref _text, value))
-                {
-                    TextChanged?.Invoke(this, new TextChangedEventArgs(old, value));
-                }
-            }
+            set { Set(ref _text, value); }
         }
 
         public string Placeholder { get; set; }
-
-        public Color PlaceholderColor { get; set; } = Color.Default;
 
         public bool IsPassword { get; set; }
 
@@ -328,15 +272,7 @@ namespace Xamarin.Forms
 
         public double FontSize { get; set; } = 14;
 
-        public FontAttributes FontAttributes { get; set; }
-
-        public string FontFamily { get; set; }
-
         public TextAlignment HorizontalTextAlignment { get; set; }
-
-        public TextAlignment VerticalTextAlignment { get; set; }
-
-        public int MaxLength { get; set; } = int.MaxValue;
 
         // What the keyboard's "done" key does.
         public void SendCompleted()
@@ -425,10 +361,6 @@ namespace Xamarin.Forms
 
         public double FontSize { get; set; } = 14;
 
-        public FontAttributes FontAttributes { get; set; }
-
-        public string FontFamily { get; set; }
-
         public int BorderRadius { get; set; } = 5;
 
         public FileImageSource Image { get; set; }
@@ -462,15 +394,11 @@ namespace Xamarin.Forms
     public class ImageButton : ButtonBase
     {
         public ImageSource Source { get; set; }
-
-        public Aspect Aspect { get; set; }
     }
 
     public class Image : View
     {
         public ImageSource Source { get; set; }
-
-        public Aspect Aspect { get; set; }
     }
 
     public class ActivityIndicator : View
@@ -496,10 +424,6 @@ namespace Xamarin.Forms
         public event EventHandler SelectedIndexChanged;
 
         public string Title { get; set; }
-
-        public Color TextColor { get; set; } = Color.Default;
-
-        public Color TitleColor { get; set; } = Color.Default;
 
         public double FontSize { get; set; } = 14;
 
@@ -588,11 +512,6 @@ namespace Xamarin.Forms
             _loadTemplate = loadTemplate;
         }
 
-        public DataTemplate(Type type)
-            : this(() => Activator.CreateInstance(type))
-        {
-        }
-
         public object CreateContent()
         {
             return _loadTemplate();
@@ -606,7 +525,6 @@ namespace Xamarin.Forms
         readonly List<View> _itemViews = new List<View>();
         IEnumerable _itemsSource;
         DataTemplate _itemTemplate;
-        object _selectedItem;
 
         public IEnumerable ItemsSource
         {
@@ -642,15 +560,6 @@ namespace Xamarin.Forms
                 }
             }
         }
-
-        [TwoWayByDefault]
-        public object SelectedItem
-        {
-            get { return _selectedItem; }
-            set { Set(ref _selectedItem, value); }
-        }
-
-        public object EmptyView { get; set; }
 
         public IReadOnlyList<View> ItemViews
         {
@@ -744,8 +653,6 @@ namespace Xamarin.Forms
 
         public FileImageSource Icon { get; set; }
 
-        public ImageSource IconImageSource { get; set; }
-
         public ICommand Command { get; set; }
 
         public object CommandParameter { get; set; }
@@ -768,19 +675,8 @@ namespace Xamarin.Forms
         }
     }
 
-    public enum ToolbarItemOrder
-    {
-        Default,
-        Primary,
-        Secondary
-    }
-
     public class ToolbarItem : MenuItem
-    {
-        public ToolbarItemOrder Order { get; set; }
-
-        public int Priority { get; set; }
-    }
+    {    }
 
     // Kept without effect: resources, styles and visual states only matter for drawing.
     public sealed class ResourceDictionary : Dictionary<string, object>
@@ -792,27 +688,12 @@ namespace Xamarin.Forms
         public string Property { get; set; }
 
         public object Value { get; set; }
-
-        public string TargetName { get; set; }
     }
 
     [ContentProperty("Setters")]
     public sealed class Style
     {
-        public Style()
-        {
-        }
-
-        public Style(Type targetType)
-        {
-            TargetType = targetType;
-        }
-
         public Type TargetType { get; set; }
-
-        public Style BasedOn { get; set; }
-
-        public bool ApplyToDerivedTypes { get; set; }
 
         public IList<Setter> Setters { get; } = new List<Setter>();
     }
@@ -822,8 +703,6 @@ namespace Xamarin.Forms
     {
         public string Name { get; set; }
 
-        public Type TargetType { get; set; }
-
         public IList<Setter> Setters { get; } = new List<Setter>();
     }
 
@@ -831,8 +710,6 @@ namespace Xamarin.Forms
     public sealed class VisualStateGroup
     {
         public string Name { get; set; }
-
-        public Type TargetType { get; set; }
 
         public IList<VisualState> States { get; } = new List<VisualState>();
     }
@@ -861,11 +738,6 @@ namespace Xamarin.Forms
         public static void SetVisualStateGroups(VisualElement visualElement, VisualStateGroupList value)
         {
             visualElement.SetValue(VisualStateGroupsProperty, value);
-        }
-
-        public static bool GoToState(VisualElement visualElement, string name)
-        {
-            return GetVisualStateGroups(visualElement).Any(g => g.States.Any(s => s.Name == name));
         }
     }
 }

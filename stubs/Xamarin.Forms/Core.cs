@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.Forms (not served): bindable objects, elements and the binding engine, no drawing.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -39,7 +38,7 @@ namespace Xamarin.Forms
     {
     }
 
-    // Only the attached properties use it; the other properties are plain CLR properties.
+    // Only attached properties use it; the other properties are plain CLR properties.
     public sealed class BindableProperty
     {
         BindableProperty(string name, Type returnType, Type declaringType, object defaultValue)
@@ -57,11 +56,6 @@ namespace Xamarin.Forms
         public Type DeclaringType { get; }
 
         public object DefaultValue { get; }
-
-        public static BindableProperty Create(string propertyName, Type returnType, Type declaringType, object defaultValue = null)
-        {
-            return new BindableProperty(propertyName, returnType, declaringType, defaultValue);
-        }
 
         public static BindableProperty CreateAttached(string propertyName, Type returnType, Type declaringType, object defaultValue = null)
         {

@@ -94,14 +94,6 @@ namespace Xamarin.Forms
         {
         }
 
-        protected virtual void OnSleep()
-        {
-        }
-
-        protected virtual void OnResume()
-        {
-        }
-
         protected override IEnumerable<Element> OwnChildren()
         {
             return new Element[] { MainPage };
@@ -133,13 +125,7 @@ namespace Xamarin.Forms
             set { Set(ref _title, value); }
         }
 
-        public FileImageSource Icon { get; set; }
-
-        public ImageSource IconImageSource { get; set; }
-
         public Thickness Padding { get; set; }
-
-        public bool IsBusy { get; set; }
 
         public IList<ToolbarItem> ToolbarItems { get; }
 
@@ -243,8 +229,6 @@ namespace Xamarin.Forms
     {
         public static readonly BindableProperty HasNavigationBarProperty =
             BindableProperty.CreateAttached("HasNavigationBar", typeof(bool), typeof(Page), true);
-        public static readonly BindableProperty HasBackButtonProperty =
-            BindableProperty.CreateAttached("HasBackButton", typeof(bool), typeof(Page), true);
         public static readonly BindableProperty TitleViewProperty =
             BindableProperty.CreateAttached("TitleView", typeof(View), typeof(NavigationPage));
 
@@ -260,8 +244,6 @@ namespace Xamarin.Forms
         {
             PushAsync(root);
         }
-
-        public event EventHandler<NavigationEventArgs> Pushed;
 
         public event EventHandler<NavigationEventArgs> Popped;
 
@@ -296,10 +278,6 @@ namespace Xamarin.Forms
 
         public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
 
-        public static bool GetHasBackButton(BindableObject page) => (bool)page.GetValue(HasBackButtonProperty);
-
-        public static void SetHasBackButton(BindableObject page, bool value) => page.SetValue(HasBackButtonProperty, value);
-
         public static View GetTitleView(BindableObject bindable) => (View)bindable.GetValue(TitleViewProperty);
 
         public static void SetTitleView(BindableObject bindable, View value) => bindable.SetValue(TitleViewProperty, value);
@@ -307,7 +285,6 @@ namespace Xamarin.Forms
         public Task PushAsync(Page page, bool animated = true)
         {
             ReplaceStack(NavigationStack.Concat(new[] { page }));
-            Pushed?.Invoke(this, new NavigationEventArgs(page));
             return Task.CompletedTask;
         }
 

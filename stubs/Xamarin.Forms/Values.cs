@@ -29,14 +29,6 @@ namespace Xamarin.Forms
         Horizontal
     }
 
-    public enum ScrollOrientation
-    {
-        Vertical,
-        Horizontal,
-        Both,
-        Neither
-    }
-
     public enum LayoutAlignment
     {
         Start,
@@ -50,23 +42,6 @@ namespace Xamarin.Forms
         Absolute,
         Star,
         Auto
-    }
-
-    public enum Aspect
-    {
-        AspectFit,
-        AspectFill,
-        Fill
-    }
-
-    public enum LineBreakMode
-    {
-        NoWrap,
-        WordWrap,
-        CharacterWrap,
-        HeadTruncation,
-        TailTruncation,
-        MiddleTruncation
     }
 
     public struct Color
@@ -93,15 +68,9 @@ namespace Xamarin.Forms
         public static readonly Color White = FromHex("#FFFFFF");
         public static readonly Color Gray = FromHex("#808080");
         public static readonly Color LightGray = FromHex("#D3D3D3");
-        public static readonly Color DarkGray = FromHex("#A9A9A9");
         public static readonly Color Red = FromHex("#FF0000");
         public static readonly Color Green = FromHex("#008000");
         public static readonly Color Blue = FromHex("#0000FF");
-        public static readonly Color Yellow = FromHex("#FFFF00");
-        public static readonly Color Orange = FromHex("#FFA500");
-        public static readonly Color Purple = FromHex("#800080");
-        public static readonly Color Silver = FromHex("#C0C0C0");
-        public static readonly Color Accent = FromHex("#3498DB");
 
         public static Color FromRgb(int r, int g, int b)
         {
@@ -316,16 +285,6 @@ namespace Xamarin.Forms
             return new FileImageSource { File = file };
         }
 
-        public static ImageSource FromStream(Func<Stream> stream)
-        {
-            using (var source = stream())
-            using (var copy = new MemoryStream())
-            {
-                source.CopyTo(copy);
-                return new StreamImageSource(null, copy.ToArray());
-            }
-        }
-
         // Reads the embedded resource now; throws when the assembly has no such resource.
         public static ImageSource FromResource(string resource, Assembly sourceAssembly = null)
         {
@@ -343,11 +302,6 @@ namespace Xamarin.Forms
                     return new StreamImageSource(resource, copy.ToArray());
                 }
             }
-        }
-
-        public static ImageSource FromResource(string resource, Type resolvingType)
-        {
-            return FromResource(resource, resolvingType.GetTypeInfo().Assembly);
         }
 
         public static implicit operator ImageSource(string source)
@@ -390,7 +344,7 @@ namespace Xamarin.Forms
 
         public override string ToString()
         {
-            return ResourceId ?? "stream";
+            return ResourceId;
         }
     }
 
@@ -398,12 +352,9 @@ namespace Xamarin.Forms
     {
         public const string Android = "Android";
         public const string iOS = "iOS";
-        public const string UWP = "UWP";
 
         // "Android", as on the phone the app runs on; a test may change it.
         public static string RuntimePlatform { get; set; } = Android;
-
-        public static bool IsInvokeRequired => false;
 
         // There is no UI thread here: the action runs at once.
         public static void BeginInvokeOnMainThread(Action action)
