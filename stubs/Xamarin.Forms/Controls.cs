@@ -199,29 +199,9 @@ namespace Xamarin.Forms
         public bool HasShadow { get; set; } = true;
     }
 
-    [ContentProperty("Content")]
-    public class ScrollView : Layout
+    // Not a ContentView in Xamarin; here it only holds its content.
+    public class ScrollView : ContentView
     {
-        View _content;
-
-        public View Content
-        {
-            get { return _content; }
-            set
-            {
-                var old = _content;
-                if (Set(ref _content, value))
-                {
-                    Orphan(old);
-                    Adopt(value);
-                }
-            }
-        }
-
-        protected override IEnumerable<Element> OwnChildren()
-        {
-            return base.OwnChildren().Concat(new Element[] { Content });
-        }
     }
 
     [ContentProperty("Text")]
