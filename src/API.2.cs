@@ -60,7 +60,7 @@ namespace Sydatra.Api.Client {
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-	public abstract class SelectResponceBaseOfServicePointView {
+	public class SelectResponceBaseOfServicePointView {
 		[Newtonsoft.Json.JsonConstructor]
 		protected SelectResponceBaseOfServicePointView(System.Collections.Generic.IEnumerable<ServicePointView> data, int total) {
 			Data = data;
@@ -96,7 +96,7 @@ namespace Sydatra.Api.Client {
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-	public abstract class SelectResponceBaseOfServiceSchedulePriceView {
+	public class SelectResponceBaseOfServiceSchedulePriceView {
 		[Newtonsoft.Json.JsonConstructor]
 		protected SelectResponceBaseOfServiceSchedulePriceView(System.Collections.Generic.IEnumerable<ServiceSchedulePriceView> data, int total) {
 			Data = data;
@@ -117,7 +117,7 @@ namespace Sydatra.Api.Client {
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-	public abstract class SelectRequestBaseOfServicePointFilter {
+	public class SelectRequestBaseOfServicePointFilter {
 		[Newtonsoft.Json.JsonConstructor]
 		protected SelectRequestBaseOfServicePointFilter(ServicePointFilter filter, Paginator page) {
 			Filter = filter;

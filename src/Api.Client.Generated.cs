@@ -225,7 +225,7 @@ namespace Sydatra.Api.Client {
 	}
 
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-	public abstract class SelectResponceBaseOfCashdeskView
+	public class SelectResponceBaseOfCashdeskView
 	{
 		[Newtonsoft.Json.JsonConstructorAttribute]
 		protected SelectResponceBaseOfCashdeskView(System.Collections.Generic.IEnumerable<CashdeskView> data, int total)

@@ -251,7 +251,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfOrganizationView
+    public class SelectResponceBaseOfOrganizationView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfOrganizationView(System.Collections.Generic.IEnumerable<OrganizationView> data, int total)
@@ -324,7 +324,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfOrganizationUserView
+    public class SelectResponceBaseOfOrganizationUserView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfOrganizationUserView(System.Collections.Generic.IEnumerable<OrganizationUserView> data, int total)

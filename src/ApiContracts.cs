@@ -31,7 +31,7 @@ namespace Sydatra.Api.Client
     }
     
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectResponceBaseOfPreOrderView 
+    public partial class SelectResponceBaseOfPreOrderView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfPreOrderView(System.Collections.Generic.IEnumerable<PreOrderView> data, int total)
@@ -127,7 +127,7 @@ namespace Sydatra.Api.Client
     }
     
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectResponceBaseOfProcessingPaymentRuleView 
+    public partial class SelectResponceBaseOfProcessingPaymentRuleView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfProcessingPaymentRuleView(System.Collections.Generic.IEnumerable<ProcessingPaymentRuleView> data, int total)
@@ -207,7 +207,7 @@ namespace Sydatra.Api.Client
     }
     
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectRequestBaseOfProcessingPaymentRuleFilter 
+    public partial class SelectRequestBaseOfProcessingPaymentRuleFilter 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfProcessingPaymentRuleFilter(ProcessingPaymentRuleFilter filter, Paginator page)
@@ -373,7 +373,7 @@ namespace Sydatra.Api.Client
     }
     
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectResponceBaseOfProcessingView 
+    public partial class SelectResponceBaseOfProcessingView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfProcessingView(System.Collections.Generic.IEnumerable<ProcessingView> data, int total)

@@ -242,7 +242,7 @@ namespace Sydatra.Api.Client
 
     /// <summary>Объект запроса результатов выборки, который содержит основную информацию о выборке</summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfTariffView
+    public class SelectResponceBaseOfTariffView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfTariffView(System.Collections.Generic.IEnumerable<TariffView> data, int total)
@@ -397,7 +397,7 @@ namespace Sydatra.Api.Client
 
     /// <summary>Объект запроса результатов выборки, который содержит основную информацию о выборке</summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfTimeBasedTariffIntervalView
+    public class SelectResponceBaseOfTimeBasedTariffIntervalView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfTimeBasedTariffIntervalView(System.Collections.Generic.IEnumerable<TimeBasedTariffIntervalView> data, int total)
@@ -462,7 +462,7 @@ namespace Sydatra.Api.Client
 
     /// <summary>Объект запроса результатов выборки, который содержит основную информацию о выборке</summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfUserData
+    public class SelectResponceBaseOfUserData
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfUserData(System.Collections.Generic.IEnumerable<UserData> data, int total)
@@ -506,7 +506,7 @@ namespace Sydatra.Api.Client
 
     /// <summary>Объект запроса, который содержит основную информацию о выборке</summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfGetUsersRequestFilter
+    public class SelectRequestBaseOfGetUsersRequestFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfGetUsersRequestFilter(GetUsersRequestFilter filter, Paginator page)

@@ -37,7 +37,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfBonusSystemView 
+    public class SelectResponceBaseOfBonusSystemView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfBonusSystemView(System.Collections.Generic.IEnumerable<BonusSystemView> data, int total)
@@ -161,7 +161,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfPledgeStoragePlaceView 
+    public class SelectResponceBaseOfPledgeStoragePlaceView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfPledgeStoragePlaceView(System.Collections.Generic.IEnumerable<PledgeStoragePlaceView> data, int total)
@@ -235,7 +235,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfCctvView 
+    public class SelectResponceBaseOfCctvView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfCctvView(System.Collections.Generic.IEnumerable<CctvView> data, int total)
@@ -309,7 +309,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfTimeLimitationView 
+    public class SelectResponceBaseOfTimeLimitationView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfTimeLimitationView(System.Collections.Generic.IEnumerable<TimeLimitationView> data, int total)
@@ -383,7 +383,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfIntegrationView 
+    public class SelectResponceBaseOfIntegrationView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfIntegrationView(System.Collections.Generic.IEnumerable<IntegrationView> data, int total)
@@ -429,7 +429,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfRentPledgeTypeView 
+    public class SelectResponceBaseOfRentPledgeTypeView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfRentPledgeTypeView(System.Collections.Generic.IEnumerable<RentPledgeTypeView> data, int total)
@@ -503,7 +503,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfClientCategoryView 
+    public class SelectResponceBaseOfClientCategoryView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfClientCategoryView(System.Collections.Generic.IEnumerable<ClientCategoryView> data, int total)

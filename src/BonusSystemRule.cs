@@ -74,10 +74,10 @@ namespace Sydatra.Api.Client
         [System.ComponentModel.DataAnnotations.Range(0D, 9999999D)]
         public decimal Amount { get; }
     
-        [Newtonsoft.Json.JsonProperty("from", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("from", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTimeOffset? From { get; }
     
-        [Newtonsoft.Json.JsonProperty("to", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("to", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTimeOffset? To { get; }
     
         /// <summary>
@@ -85,14 +85,14 @@ namespace Sydatra.Api.Client
         /// Максимум: 2147483647
         /// </summary>
         [System.ComponentModel.DataAnnotations.Range(-2147483648, 2147483647)]
-        [Newtonsoft.Json.JsonProperty("order", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("order", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? Order { get; }
     
         /// <summary>
         /// Минимум: 0
         /// Максимум: 2147483647
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("goodTypeId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("goodTypeId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
         public int? GoodTypeId { get; }
     
@@ -100,7 +100,7 @@ namespace Sydatra.Api.Client
         /// Минимум: 0
         /// Максимум: 9999999
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("minPrice", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("minPrice", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.Range(0D, 9999999D)]
         public decimal? MinPrice { get; }
     
@@ -108,7 +108,7 @@ namespace Sydatra.Api.Client
         /// Минимум: 0
         /// Максимум: 9999999
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("maxPrice", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("maxPrice", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.Range(0D, 9999999D)]
         public decimal? MaxPrice { get; }
     
@@ -116,7 +116,7 @@ namespace Sydatra.Api.Client
         /// Минимум: 0
         /// Максимум: 2147483647
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("serviceId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("serviceId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
         public int? ServiceId { get; }
     
@@ -125,7 +125,7 @@ namespace Sydatra.Api.Client
         /// Максимум: 2
         /// </summary>
         [System.ComponentModel.DataAnnotations.Range(-3, 2)]
-        [Newtonsoft.Json.JsonProperty("roundPosition", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("roundPosition", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? RoundPosition { get; }
     
         /// <summary>
@@ -133,10 +133,10 @@ namespace Sydatra.Api.Client
         /// Максимум: 2147483647
         /// </summary>
         [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
-        [Newtonsoft.Json.JsonProperty("clientCategoryId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("clientCategoryId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? ClientCategoryId { get; }
     
-        [Newtonsoft.Json.JsonProperty("posType", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("posType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public PosType? PosType { get; }
     
         /// <summary>
@@ -144,7 +144,7 @@ namespace Sydatra.Api.Client
         /// Максимум: 2147483647
         /// </summary>
         [System.ComponentModel.DataAnnotations.Range(0, 2147483647)]
-        [Newtonsoft.Json.JsonProperty("cashdeskId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("cashdeskId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? CashdeskId { get; }
     
         public string ToJson() 

@@ -17,7 +17,7 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Найденные объекты.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<ColumnTooltip> Data { get; }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Текст подсказки.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("tooltip", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("tooltip", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Tooltip { get; }
     
         public string ToJson() 
@@ -98,13 +98,13 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Условия фильтрации.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("filter", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("filter", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public ColumnTooltipFilter Filter { get; }
         
         /// <summary>
         /// Страница запроса.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("page", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("page", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public Paginator Page { get; }
     
         public string ToJson() 
@@ -136,13 +136,13 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Подстрока для поиска колонок таблиц.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("search", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("search", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Search { get; }
         
         /// <summary>
         /// Исходный язык.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("language", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("language", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Language { get; }
         
         /// <summary>
@@ -154,7 +154,7 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Наименования колонек для которых нужно найти подсказки.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("names", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("names", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<string> Names { get; }
     
         public string ToJson() 

@@ -11,7 +11,7 @@ namespace Sydatra.Api.Client
     /// Ответ на запрос выборки
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfCalendarView
+    public class SelectResponceBaseOfCalendarView
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfCalendarView(System.Collections.Generic.IEnumerable<CalendarView> data, int total)
@@ -20,7 +20,7 @@ namespace Sydatra.Api.Client
             Total = total;
         }
 
-        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<CalendarView> Data { get; }
     
         /// <summary>
@@ -89,10 +89,10 @@ namespace Sydatra.Api.Client
         [Newtonsoft.Json.JsonProperty("installationCreationTime", Required = Newtonsoft.Json.Required.Always)]
         public System.DateTimeOffset InstallationCreationTime { get; }
     
-        [Newtonsoft.Json.JsonProperty("installationName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("installationName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string InstallationName { get; }
     
-        [Newtonsoft.Json.JsonProperty("dayTypeName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("dayTypeName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string DayTypeName { get; }
 
         public string ToJson() 
@@ -117,7 +117,7 @@ namespace Sydatra.Api.Client
     /// Базовый запрос на выборку
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfInstallationFilter
+    public class SelectRequestBaseOfInstallationFilter
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectRequestBaseOfInstallationFilter(InstallationFilter filter, Paginator page)

@@ -78,7 +78,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfMailingTransportView
+    public class SelectResponceBaseOfMailingTransportView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfMailingTransportView(System.Collections.Generic.IEnumerable<MailingTransportView> data, int total)
@@ -557,7 +557,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfCitiesFilter
+    public class SelectRequestBaseOfCitiesFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfCitiesFilter(CitiesFilter filter, Paginator page)
@@ -610,7 +610,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfInstallationInfo
+    public class SelectResponceBaseOfInstallationInfo
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfInstallationInfo(System.Collections.Generic.IEnumerable<InstallationInfo> data, int total)

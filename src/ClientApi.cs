@@ -89,7 +89,7 @@ namespace Sydatra.Api.Client
     /// Ответ на запрос информации
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfServiceInfo 
+    public class SelectResponceBaseOfServiceInfo 
     {
         /// <summary>
         /// Ответ на запрос информации
@@ -389,7 +389,7 @@ namespace Sydatra.Api.Client
     /// Запрос  списка 
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfServiciesFilter 
+    public class SelectRequestBaseOfServiciesFilter 
     {
         /// <summary>
         /// Запрос  списка 

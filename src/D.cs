@@ -32,7 +32,7 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Color of the calendar completion
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("colour", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("colour", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLength(9)]
         public string Colour { get; }
     
@@ -51,7 +51,7 @@ namespace Sydatra.Api.Client
     /// SelectResponceBase
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfDayTypeView 
+    public class SelectResponceBaseOfDayTypeView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfDayTypeView(System.Collections.Generic.IEnumerable<DayTypeView> data, int total)
@@ -63,7 +63,7 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Found objects.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<DayTypeView> Data { get; }
         
         /// <summary>

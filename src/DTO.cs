@@ -30,7 +30,7 @@ namespace Sydatra.Api.Client
         }
     }
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectRequestBaseOfDayTypeFilter
+    public partial class SelectRequestBaseOfDayTypeFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfDayTypeFilter(DayTypeFilter filter, Paginator page)
@@ -175,7 +175,7 @@ namespace Sydatra.Api.Client
         }
     }
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectResponceBaseOfDiscountTypeView
+    public partial class SelectResponceBaseOfDiscountTypeView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfDiscountTypeView(System.Collections.Generic.IEnumerable<DiscountTypeView> data, int total)
@@ -294,7 +294,7 @@ namespace Sydatra.Api.Client
         }
     }
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectResponceBaseOfDiscountTypeToServiceView
+    public partial class SelectResponceBaseOfDiscountTypeToServiceView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfDiscountTypeToServiceView(System.Collections.Generic.IEnumerable<DiscountTypeToServiceView> data, int total)
@@ -371,7 +371,7 @@ namespace Sydatra.Api.Client
         }
     }
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectRequestBaseOfDiscountTypeFilter
+    public partial class SelectRequestBaseOfDiscountTypeFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfDiscountTypeFilter(DiscountTypeFilter filter, Paginator page)

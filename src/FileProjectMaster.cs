@@ -76,7 +76,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfGoodTypeView
+    public class SelectResponceBaseOfGoodTypeView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfGoodTypeView(System.Collections.Generic.IEnumerable<GoodTypeView> data, int total)
@@ -130,7 +130,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfGoodTypeFilter
+    public class SelectRequestBaseOfGoodTypeFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfGoodTypeFilter(GoodTypeFilter filter, Paginator page)
@@ -378,7 +378,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfGroupVisitView
+    public class SelectResponceBaseOfGroupVisitView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfGroupVisitView(System.Collections.Generic.IEnumerable<GroupVisitView> data, int total)

@@ -17,13 +17,13 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Карта.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("card", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("card", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public Card Card { get; }
         
         /// <summary>
         /// Категория.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("cardType", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("cardType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public GoodType CardType { get; }
     
         public string ToJson() 
@@ -55,7 +55,7 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Опциональный фильтр карты.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("cardId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("cardId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? CardId { get; }
         
         /// <summary>
@@ -67,13 +67,13 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Id клиента.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("clientId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("clientId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? ClientId { get; }
         
         /// <summary>
         /// До какого дня должен действовать доступ
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("to", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("to", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTimeOffset? To { get; }
     
         public string ToJson() 
@@ -111,19 +111,19 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Id клиента.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("clientId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("clientId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? ClientId { get; }
         
         /// <summary>
         /// Id карты клиента.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("cardId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("cardId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? CardId { get; }
         
         /// <summary>
         /// Переданное время. Если не передается, то используется текущее серверное время.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("time", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("time", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.DateTimeOffset? Time { get; }
     
         public string ToJson() 
@@ -154,19 +154,19 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Информация о пользователе.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("userData", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("userData", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public UserData UserData { get; }
         
         /// <summary>
         /// Фотография.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("photoUrl", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("photoUrl", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string PhotoUrl { get; }
         
         /// <summary>
         /// Категория
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("clientCategory", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("clientCategory", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<ClientCategory> ClientCategory { get; }
     
         public string ToJson() 
@@ -428,7 +428,7 @@ namespace Sydatra.Api.Client
         /// <summary>
         /// Опциональный фильтр клиентов.
         /// </summary>
-        [Newtonsoft.Json.JsonProperty("clientId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("clientId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? ClientId { get; }
     
         public string ToJson() 

@@ -31,7 +31,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectResponceBaseOfCctvCameraView 
+    public partial class SelectResponceBaseOfCctvCameraView 
     {
         /// <param name="data">Данные, полученные по запросу.</param>
         /// <param name="total">Общее количество элементов, удовлетворяющих запрошенному фильтру. Необходимо для отображения страниц.</param>
@@ -114,7 +114,7 @@ namespace Sydatra.Api.Client
     
     /// <summary>Запрос на выборку.</summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectRequestBaseOfCctvCameraFilter 
+    public partial class SelectRequestBaseOfCctvCameraFilter 
     {
         /// <param name="filter">Фильтр, который необходимо применить.</param>
         /// <param name="page">Выбранная страница и количество элементов на ней.</param>
@@ -205,7 +205,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectResponceBaseOfCity 
+    public partial class SelectResponceBaseOfCity 
     {
         /// <param name="data">Данные, полученные по запросу.</param>
         /// <param name="total">Общее количество элементов, удовлетворяющих запрошенному фильтру. Необходимо для отображения страниц.</param>
@@ -258,7 +258,7 @@ namespace Sydatra.Api.Client
     
     /// <summary>Запрос на выборку.</summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract partial class SelectRequestBaseOfFilterBase 
+    public partial class SelectRequestBaseOfFilterBase 
     {
         /// <param name="filter">Фильтр, который необходимо применить.</param>
         /// <param name="page">Выбранная страница и количество элементов на ней.</param>

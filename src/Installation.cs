@@ -52,7 +52,7 @@ namespace Sydatra.Api.Client
     
         
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(300)]
-        [Newtonsoft.Json.JsonPropertyAttribute("description", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("description", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Description { get; }
     
         
@@ -76,105 +76,105 @@ namespace Sydatra.Api.Client
         public System.TimeSpan OffTimeEnd { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("ignorePassSound", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("ignorePassSound", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? IgnorePassSound { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("ignoreDenySound", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("ignoreDenySound", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? IgnoreDenySound { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("passIndicationDuration", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("passIndicationDuration", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.RangeAttribute(500, 2000000)]
         public int? PassIndicationDuration { get; }
     
         
         [System.ComponentModel.DataAnnotations.RangeAttribute(500, 2000000)]
-        [Newtonsoft.Json.JsonPropertyAttribute("denyIndicationDuration", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("denyIndicationDuration", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? DenyIndicationDuration { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("cityId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("cityId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.RangeAttribute(0, 2147483647)]
         public int? CityId { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("address", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("address", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(250)]
         public string Address { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("phone", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("phone", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(15)]
         public string Phone { get; }
     
         
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(100)]
-        [Newtonsoft.Json.JsonPropertyAttribute("logoUrl", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("logoUrl", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string LogoUrl { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("detailsUrl", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("detailsUrl", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(100)]
         public string DetailsUrl { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("doNotPrintInternalSlip", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("doNotPrintInternalSlip", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? DoNotPrintInternalSlip { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("groupVisitDefaultEndTime", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("groupVisitDefaultEndTime", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.TimeSpan? GroupVisitDefaultEndTime { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("confirmChildExitByParent", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("confirmChildExitByParent", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? ConfirmChildExitByParent { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("confirmParentExitWithoutChildren", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("confirmParentExitWithoutChildren", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? ConfirmParentExitWithoutChildren { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("takePledge", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("takePledge", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? TakePledge { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("buildPersonalServiceCheck", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("buildPersonalServiceCheck", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? BuildPersonalServiceCheck { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("passValidationTimeout", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("passValidationTimeout", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.RangeAttribute(2000, 2000000)]
         public int? PassValidationTimeout { get; }
     
         
         [System.ComponentModel.DataAnnotations.RangeAttribute(2000, 2000000)]
-        [Newtonsoft.Json.JsonPropertyAttribute("removeCardTimeout", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("removeCardTimeout", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? RemoveCardTimeout { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("validCodeLengths", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("validCodeLengths", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(50)]
         public string ValidCodeLengths { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("defaultEmail", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("defaultEmail", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(50)]
         public string DefaultEmail { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("displayName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("displayName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(50)]
         public string DisplayName { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("franchiseId", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("franchiseId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.RangeAttribute(0, 2147483647)]
         public int? FranchiseId { get; }
     
         
         [System.ComponentModel.DataAnnotations.StringLengthAttribute(50)]
-        [Newtonsoft.Json.JsonPropertyAttribute("coordinates", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("coordinates", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Coordinates { get; }
     
     

@@ -21,19 +21,19 @@ namespace Sydatra.Api.Client
         public bool CanWrite { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("installationUserIsInstallationOwner", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("installationUserIsInstallationOwner", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? InstallationUserIsInstallationOwner { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("installationUserIsInstallationAdministrator", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("installationUserIsInstallationAdministrator", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public bool? InstallationUserIsInstallationAdministrator { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("franchiseName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("franchiseName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string FranchiseName { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("cityName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("cityName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string CityName { get; }
     
     

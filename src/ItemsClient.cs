@@ -11,7 +11,7 @@ namespace Sydatra.Api.Client
     /// Ответ на запрос выборки
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfBonusSystemRuleView
+    public class SelectResponceBaseOfBonusSystemRuleView
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfBonusSystemRuleView(System.Collections.Generic.IEnumerable<BonusSystemRuleView> data, int total)
@@ -20,7 +20,7 @@ namespace Sydatra.Api.Client
             Total = total;
         }
 
-        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<BonusSystemRuleView> Data { get; }
     
         /// <summary>
@@ -84,19 +84,19 @@ namespace Sydatra.Api.Client
         [Newtonsoft.Json.JsonProperty("canWrite", Required = Newtonsoft.Json.Required.Always)]
         public bool CanWrite { get; }
     
-        [Newtonsoft.Json.JsonProperty("goodTypeName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("goodTypeName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string GoodTypeName { get; }
     
-        [Newtonsoft.Json.JsonProperty("bonusSystemName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("bonusSystemName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string BonusSystemName { get; }
     
-        [Newtonsoft.Json.JsonProperty("serviceName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("serviceName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ServiceName { get; }
     
-        [Newtonsoft.Json.JsonProperty("cashdeskName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("cashdeskName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string CashdeskName { get; }
     
-        [Newtonsoft.Json.JsonProperty("clientCategoryName", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("clientCategoryName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ClientCategoryName { get; }
 
         public string ToJson() 
@@ -121,7 +121,7 @@ namespace Sydatra.Api.Client
     /// Базовый запрос на выборку
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfBonusSystemRuleFilter
+    public class SelectRequestBaseOfBonusSystemRuleFilter
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectRequestBaseOfBonusSystemRuleFilter(BonusSystemRuleFilter filter, Paginator page)
@@ -164,10 +164,10 @@ namespace Sydatra.Api.Client
             Id = id;
         }
 
-        [Newtonsoft.Json.JsonProperty("search", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("search", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Search { get; }
     
-        [Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? Id { get; }
 
         public string ToJson() 

@@ -52,20 +52,20 @@ namespace Sydatra.Api.Client
     
         
         [System.ComponentModel.DataAnnotations.RangeAttribute(-2147483648, 2147483647)]
-        [Newtonsoft.Json.JsonPropertyAttribute("daysBeforeBirthday", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("daysBeforeBirthday", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? DaysBeforeBirthday { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("sendingTime", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("sendingTime", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.TimeSpan? SendingTime { get; }
     
         
         [System.ComponentModel.DataAnnotations.RangeAttribute(-2147483648, 2147483647)]
-        [Newtonsoft.Json.JsonPropertyAttribute("maxNumberOfMessagesPerMonth", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("maxNumberOfMessagesPerMonth", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int? MaxNumberOfMessagesPerMonth { get; }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("maxNumberOfMessagesPerDay", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("maxNumberOfMessagesPerDay", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [System.ComponentModel.DataAnnotations.RangeAttribute(-2147483648, 2147483647)]
         public int? MaxNumberOfMessagesPerDay { get; }
     

@@ -7,7 +7,7 @@ namespace Sydatra.Api.Client
     using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfCanWriteFilter 
+    public class SelectRequestBaseOfCanWriteFilter 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectRequestBaseOfCanWriteFilter(CanWriteFilter filter, Paginator page)

@@ -3,7 +3,7 @@ namespace Sydatra.Api.Client
 #pragma warning disable // Disable all warnings
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfPreOrderFilter 
+    public class SelectRequestBaseOfPreOrderFilter 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfPreOrderFilter(PreOrderFilter filter, Paginator page)

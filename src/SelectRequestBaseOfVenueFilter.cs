@@ -4,7 +4,7 @@ namespace Sydatra.Api.Client
     using Newtonsoft = global::Newtonsoft;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfVenueFilter 
+    public class SelectRequestBaseOfVenueFilter 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfVenueFilter(VenueFilter filter, Paginator page)

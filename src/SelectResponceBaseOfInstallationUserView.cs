@@ -7,7 +7,7 @@ namespace Sydatra.Api.Client
     using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfInstallationUserView 
+    public class SelectResponceBaseOfInstallationUserView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfInstallationUserView(System.Collections.Generic.IEnumerable<InstallationUserView> data, int total)
@@ -17,7 +17,7 @@ namespace Sydatra.Api.Client
         }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<InstallationUserView> Data { get; }
     
         

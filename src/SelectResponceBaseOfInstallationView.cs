@@ -7,7 +7,7 @@ namespace Sydatra.Api.Client
     using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfInstallationView 
+    public class SelectResponceBaseOfInstallationView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfInstallationView(System.Collections.Generic.IEnumerable<InstallationView> data, int total)
@@ -17,7 +17,7 @@ namespace Sydatra.Api.Client
         }
     
         
-        [Newtonsoft.Json.JsonPropertyAttribute("data", Required = Newtonsoft.Json.Required.AllowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.IEnumerable<InstallationView> Data { get; }
     
         

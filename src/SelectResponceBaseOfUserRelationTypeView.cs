@@ -4,7 +4,7 @@ namespace Sydatra.Api.Client
     using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfUserRelationTypeView 
+    public class SelectResponceBaseOfUserRelationTypeView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfUserRelationTypeView(System.Collections.Generic.IEnumerable<UserRelationTypeView> data, int total)

@@ -62,7 +62,7 @@ public class SurchargeTariffInterval
 }
 
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-public abstract class SelectResponceBaseOfSurchargeTariffIntervalView 
+public class SelectResponceBaseOfSurchargeTariffIntervalView 
 {
     [Newtonsoft.Json.JsonConstructor]
     protected SelectResponceBaseOfSurchargeTariffIntervalView(System.Collections.Generic.IEnumerable<SurchargeTariffIntervalView> data, int total)
@@ -133,7 +133,7 @@ public class SurchargeTariffIntervalView : SurchargeTariffInterval
 }
 
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-public abstract class SelectRequestBaseOfSurchargeTariffFilter 
+public class SelectRequestBaseOfSurchargeTariffFilter 
 {
     [Newtonsoft.Json.JsonConstructor]
     protected SelectRequestBaseOfSurchargeTariffFilter(SurchargeTariffFilter filter, Paginator page)

@@ -104,7 +104,7 @@ public class SurchargeTariff
 }
 
 [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-public abstract class SelectResponceBaseOfSurchargeTariffView 
+public class SelectResponceBaseOfSurchargeTariffView 
 {
     [Newtonsoft.Json.JsonConstructor]
     protected SelectResponceBaseOfSurchargeTariffView(System.Collections.Generic.IEnumerable<SurchargeTariffView> data, int total)

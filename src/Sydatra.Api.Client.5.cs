@@ -10,7 +10,7 @@ namespace Sydatra.Api.Client
 
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfServiceSchedulePriceFilter
+    public class SelectRequestBaseOfServiceSchedulePriceFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfServiceSchedulePriceFilter(ServiceSchedulePriceFilter filter, Paginator page)
@@ -105,7 +105,7 @@ namespace Sydatra.Api.Client
     }
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfServiceSchedulePriceTemplateView
+    public class SelectResponceBaseOfServiceSchedulePriceTemplateView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfServiceSchedulePriceTemplateView(System.Collections.Generic.IEnumerable<ServiceSchedulePriceTemplateView> data, int total)
@@ -180,7 +180,7 @@ namespace Sydatra.Api.Client
     }
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfServiceSchedulePriceTemplateFilter
+    public class SelectRequestBaseOfServiceSchedulePriceTemplateFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfServiceSchedulePriceTemplateFilter(ServiceSchedulePriceTemplateFilter filter, Paginator page)
@@ -232,7 +232,7 @@ namespace Sydatra.Api.Client
     }
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfServiceScheduleView
+    public class SelectResponceBaseOfServiceScheduleView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfServiceScheduleView(System.Collections.Generic.IEnumerable<ServiceScheduleView> data, int total)
@@ -279,7 +279,7 @@ namespace Sydatra.Api.Client
     }
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfServiceScheduleFilter
+    public class SelectRequestBaseOfServiceScheduleFilter
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfServiceScheduleFilter(ServiceScheduleFilter filter, Paginator page)
@@ -410,7 +410,7 @@ namespace Sydatra.Api.Client
     }
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfServiceScheduleTemplateView
+    public class SelectResponceBaseOfServiceScheduleTemplateView
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfServiceScheduleTemplateView(System.Collections.Generic.IEnumerable<ServiceScheduleTemplateView> data, int total)

@@ -38,7 +38,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfServiceFilter 
+    public class SelectRequestBaseOfServiceFilter 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfServiceFilter(Sydatra.Api.Client.ServiceFilter filter, Paginator page)
@@ -216,7 +216,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfServiceTariffModifierView 
+    public class SelectResponceBaseOfServiceTariffModifierView 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectResponceBaseOfServiceTariffModifierView(System.Collections.Generic.IEnumerable<Sydatra.Api.Client.ServiceTariffModifierView> data, int total)
@@ -319,7 +319,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfServiceTariffModifierFilter 
+    public class SelectRequestBaseOfServiceTariffModifierFilter 
     {
         [Newtonsoft.Json.JsonConstructor]
         protected SelectRequestBaseOfServiceTariffModifierFilter(Sydatra.Api.Client.ServiceTariffModifierFilter filter, Paginator page)

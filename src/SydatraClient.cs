@@ -213,7 +213,7 @@ namespace Sydatra.Api.Client {
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfCashdeskPrinterView {
+    public class SelectResponceBaseOfCashdeskPrinterView {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfCashdeskPrinterView(System.Collections.Generic.IEnumerable<CashdeskPrinterView> data, int total) {
             Data = data;
@@ -278,7 +278,7 @@ namespace Sydatra.Api.Client {
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectRequestBaseOfCashdeskPrinterFilter {
+    public class SelectRequestBaseOfCashdeskPrinterFilter {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectRequestBaseOfCashdeskPrinterFilter(CashdeskPrinterFilter filter, Paginator page) {
             Filter = filter;

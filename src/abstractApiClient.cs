@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 namespace Sydatra.Api.Client
 {
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-	public abstract class SelectResponceBaseOfServiceTariffView 
+	public class SelectResponceBaseOfServiceTariffView 
 	{
 		[JsonConstructor]
 		protected SelectResponceBaseOfServiceTariffView(System.Collections.Generic.IEnumerable<ServiceTariffView> data, int total)
@@ -38,7 +38,7 @@ namespace Sydatra.Api.Client
 namespace Sydatra.Api.Client
 {
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-	public abstract class SelectRequestBaseOfServiceTariffFilter 
+	public class SelectRequestBaseOfServiceTariffFilter 
 	{
 		[JsonConstructor]
 		protected SelectRequestBaseOfServiceTariffFilter(ServiceTariffFilter filter, Paginator page)
@@ -70,7 +70,7 @@ namespace Sydatra.Api.Client
 namespace Sydatra.Api.Client
 {
 	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-	public abstract class SelectResponceBaseOfServiceView 
+	public class SelectResponceBaseOfServiceView 
 	{
 		[JsonConstructor]
 		protected SelectResponceBaseOfServiceView(System.Collections.Generic.IEnumerable<ServiceView> data, int total)

@@ -3,7 +3,7 @@ namespace Sydatra.Api.Client
     #pragma warning disable // Disable all warnings
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfGoodTypeTreeView 
+    public class SelectResponceBaseOfGoodTypeTreeView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfGoodTypeTreeView(
@@ -139,7 +139,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfCounterTypeView 
+    public class SelectResponceBaseOfCounterTypeView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfCounterTypeView(
@@ -222,7 +222,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfQuestionView 
+    public class SelectResponceBaseOfQuestionView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfQuestionView(
@@ -305,7 +305,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfMailingView 
+    public class SelectResponceBaseOfMailingView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfMailingView(
@@ -436,7 +436,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfEntranceView 
+    public class SelectResponceBaseOfEntranceView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfEntranceView(
@@ -517,7 +517,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfSeatTypeView 
+    public class SelectResponceBaseOfSeatTypeView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfSeatTypeView(
@@ -658,7 +658,7 @@ namespace Sydatra.Api.Client
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.58.0 (Newtonsoft.Json v12.0.0.2)")]
-    public abstract class SelectResponceBaseOfGroupVisitTypeView 
+    public class SelectResponceBaseOfGroupVisitTypeView 
     {
         [Newtonsoft.Json.JsonConstructorAttribute]
         protected SelectResponceBaseOfGroupVisitTypeView(

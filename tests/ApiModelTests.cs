@@ -32,5 +32,16 @@ namespace Sydatra.Tests
             Assert.True(JToken.DeepEquals(json, JObject.Parse(back.ToJson())));
             Assert.Equal("Иванович", back.UserData.Patronomic);
         }
+
+        [Fact]
+        public void ModelsWithNullFieldsAndBaseModelsRoundTrip()
+        {
+            var right = Right.FromJson(@"{ ""id"": 1, ""goodTypeId"": 1, ""cardId"": 1, ""amount"": 2, ""from"": ""2024-01-01T00:00:00+03:00"",
+                ""confirmed"": true, ""returned"": false, ""to"": null }");
+            Assert.Null(Right.FromJson(right.ToJson()).To);
+
+            var page = SelectResponceBaseOfInstallationView.FromJson(@"{ ""data"": null, ""total"": 0 }");
+            Assert.Null(SelectResponceBaseOfInstallationView.FromJson(page.ToJson()).Data);
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
@@ -13,7 +12,6 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
 using Sydatra.Api.Client;
 
 namespace Sydatra.Server
@@ -21,17 +19,6 @@ namespace Sydatra.Server
     public static class SydatraServer
     {
         public const string ClientId = "Sydatra.Api";
-
-        // The models mark many properties Required.AllowNull (must be present, may be null) yet omit them when null.
-        // Reading (data file, requests) lets them be missing; writing (responses) always includes them.
-        private static readonly JsonSerializerSettings _readSettings = new JsonSerializerSettings
-        {
-            ContractResolver = new WireContractResolver(true),
-        };
-        private static readonly JsonSerializerSettings _writeSettings = new JsonSerializerSettings
-        {
-            ContractResolver = new WireContractResolver(false),
-        };
 
         // Builds the app with its routes and data; args: --urls URL, --data FILE, --token-lifetime SECONDS.
         public static WebApplication Create(string[] args)
@@ -47,7 +34,7 @@ namespace Sydatra.Server
                 ? Path.Combine(AppContext.BaseDirectory, "sample-data.json")
                 : Path.GetFullPath(dataPath);
             var lifetime = int.TryParse(builder.Configuration["token-lifetime"], out var seconds) ? seconds : 3600;
-            var store = new Store(JsonConvert.DeserializeObject<ServerData>(File.ReadAllText(dataPath), _readSettings), lifetime);
+            var store = new Store(JsonConvert.DeserializeObject<ServerData>(File.ReadAllText(dataPath)), lifetime);
 
             var app = builder.Build();
             app.MapPost("/connect/token", store.Token);
@@ -80,33 +67,6 @@ namespace Sydatra.Server
             public List<Packet> Packets { get; set; } = new List<Packet>();
             public List<Right> Rights { get; set; } = new List<Right>();
             public List<TransactionView> Transactions { get; set; } = new List<TransactionView>();
-        }
-
-        private sealed class WireContractResolver : DefaultContractResolver
-        {
-            private readonly bool _reading;
-
-            public WireContractResolver(bool reading)
-            {
-                _reading = reading;
-            }
-
-            protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
-            {
-                var property = base.CreateProperty(member, memberSerialization);
-                if (property.Required == Required.AllowNull)
-                {
-                    if (_reading)
-                    {
-                        property.Required = Required.Default;
-                    }
-                    else
-                    {
-                        property.NullValueHandling = NullValueHandling.Include;
-                    }
-                }
-                return property;
-            }
         }
 
         private sealed class Store
@@ -302,7 +262,7 @@ namespace Sydatra.Server
                 {
                     try
                     {
-                        return JsonConvert.DeserializeObject<T>(await reader.ReadToEndAsync(), _readSettings);
+                        return JsonConvert.DeserializeObject<T>(await reader.ReadToEndAsync());
                     }
                     catch (JsonException)
                     {
@@ -323,7 +283,7 @@ namespace Sydatra.Server
 
             private static IResult Json(int status, object body)
             {
-                return Results.Content(JsonConvert.SerializeObject(body, _writeSettings), "application/json", Encoding.UTF8, status);
+                return Results.Content(JsonConvert.SerializeObject(body), "application/json", Encoding.UTF8, status);
             }
         }
     }
