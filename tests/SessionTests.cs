@@ -76,6 +76,15 @@ namespace Sydatra.Tests
         }
 
         [Fact]
+        public void UnreachableServerKeepsTokenThatNeedsRenewal()
+        {
+            var phone = StartPhone(("ServerAddress", "http://127.0.0.1:1"), ("AuthToken", ExpiringToken("refresh")));
+
+            Assert.True(phone.Settle(() => phone.Page is CardReadedView));
+            Assert.Equal("refresh", Settings.AuthToken.RefreshToken);
+        }
+
+        [Fact]
         public void ApiCallRenewsTokenThatNeedsIt()
         {
             var phone = SignedIn();

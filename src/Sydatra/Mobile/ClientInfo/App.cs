@@ -40,7 +40,7 @@ namespace Sydatra.Mobile.ClientInfo
             }
             catch (Exception)
             {
-                // The token is reset by the failed renewal: the user signs in again.
+                // A refused renewal resets the token: the user signs in again; an unreachable server keeps it.
             }
 
             Router.NavigateAndReset.Execute(authService.IsAuthorized

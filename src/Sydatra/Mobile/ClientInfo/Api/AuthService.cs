@@ -16,6 +16,7 @@ namespace Sydatra.Mobile.ClientInfo.Api
     {
         readonly BehaviorSubject<AuthToken> _authTokens;
         readonly SettingsService _settings;
+        static readonly HttpClient _httpClient = new HttpClient();
 
         public AuthService()
         {
@@ -88,14 +89,14 @@ namespace Sydatra.Mobile.ClientInfo.Api
                 var newToken = new AuthToken(res.AccessToken, res.RefreshToken, res.ExpiresIn);
                 return NextToken(newToken);
             }
-            catch
+            catch (Exception e) when (!(e is HttpRequestException || e is OperationCanceledException))
             {
                 NextToken(new AuthToken(null, null, -1));
                 throw;
             }
         }
         
-        private TokenClient CreateClient() => new TokenClient(new HttpClient(), new TokenClientOptions { Address = _settings.ServerAddress + "/connect/token", ClientId = "Sydatra.Api" });
+        private TokenClient CreateClient() => new TokenClient(_httpClient, new TokenClientOptions { Address = _settings.ServerAddress + "/connect/token", ClientId = "Sydatra.Api" });
 
         public async Task<SydatraClient> CreateApiClient()
         {

@@ -98,7 +98,7 @@ namespace Sydatra.Mobile.ClientInfo.Views
                     {
                         await DisplayAlert(Properties.Resources.Error, Properties.Resources.UnknownCard, Properties.Resources.OK);
                         Locator.Current.GetService<IScreen>().Router.NavigateBack.Execute().Subscribe();
-                    });
+                    }).DisposeWith(disp);
             });
         }
 
@@ -240,6 +240,12 @@ namespace Sydatra.Mobile.ClientInfo.Views
                         ((Application.Current.MainPage as NavigationPage).BarTextColor) =
                     Color.FromHex("#FFFFFF");
                     });
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            _loaded.Dispose();
         }
 
         void OnCanvasViewPaintSurface(object sender, SKPaintSurfaceEventArgs args)

@@ -32,6 +32,12 @@ namespace Sydatra.Mobile.ClientInfo.Views
                 });
         }
 
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            _loaded.Dispose();
+        }
+
         void Entry_Completed(object sender, EventArgs e)
         {
             PasswordEntry.Focus();

@@ -27,7 +27,7 @@ namespace Sydatra.Mobile.ClientInfo.Views
                 } 
                 else
                 {
-                    from.Text = string.Format(Properties.Resources.FromTo, to?.ToString() ?? Properties.Resources.NotLimited);
+                    from.Text = string.Format(Properties.Resources.FromTo, to?.ToString("dd.MM.yyyy") ?? Properties.Resources.NotLimited);
                 }    
                 
             }
