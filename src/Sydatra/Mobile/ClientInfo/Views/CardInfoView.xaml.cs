@@ -235,9 +235,9 @@ namespace Sydatra.Mobile.ClientInfo.Views
             this._loaded = this.WhenAnyValue(x => x.ViewModel.HostScreen.Router.CurrentViewModel)
                     .Subscribe(x =>
                     {
-                        ((Application.Current.MainPage as NavigationPage).BarBackgroundColor) =
+                        (Application.Current.MainPage as NavigationPage).BarBackgroundColor =
                     Color.FromHex("#000000");
-                        ((Application.Current.MainPage as NavigationPage).BarTextColor) =
+                        (Application.Current.MainPage as NavigationPage).BarTextColor =
                     Color.FromHex("#FFFFFF");
                     });
         }
@@ -256,18 +256,18 @@ namespace Sydatra.Mobile.ClientInfo.Views
 
             canvas.Clear();
 
-            SKPoint circ1 = new SKPoint(0, 0);
+            SKPoint start = new SKPoint(0, 0);
 
-            SKPoint arc1 = new SKPoint((float)(info.Width / 2), (float)(info.Height));
+            SKPoint radius = new SKPoint(info.Width / 2, info.Height);
 
-            SKPoint center = new SKPoint((float)info.Width, 0);
+            SKPoint end = new SKPoint(info.Width, 0);
 
             // Create a filled arc
             using (SKPath path = new SKPath())
             {
                 // Use MoveTo to avoid an initial line from 0,0
-                path.MoveTo(circ1);
-                path.ArcTo(arc1, 0, SKPathArcSize.Large, SKPathDirection.CounterClockwise, center);
+                path.MoveTo(start);
+                path.ArcTo(radius, 0, SKPathArcSize.Large, SKPathDirection.CounterClockwise, end);
                 path.Close();
 
                 using (SKPaint fillPaint = new SKPaint())
