@@ -54,7 +54,6 @@ namespace Sydatra.Mobile.ClientInfo.Api
         {
             if (res.Exception == null)
             {
-                string errorDescription;
                 if (res.Error == "invalid_grant")
                 {
                     if (res.ErrorDescription == "invalid_username_or_password")
@@ -68,8 +67,7 @@ namespace Sydatra.Mobile.ClientInfo.Api
                     throw new Exception(Properties.Resources.AuthorizationErrorInvalidGrant);
                 }
 
-                errorDescription = $"{res.Error}: \n{res.ErrorDescription}";
-                throw new Exception(errorDescription);
+                throw new Exception($"{res.Error}: \n{res.ErrorDescription}");
             }
 
             throw res.Exception;
