@@ -53,7 +53,7 @@ namespace Sydatra.Api.Client
             UserName = userName;
         }
         [Newtonsoft.Json.JsonPropertyAttribute("canWrite", Required = Newtonsoft.Json.Required.AllowNull)]
-        public new bool CanWrite { get; }
+        public bool CanWrite { get; }
 
         [Newtonsoft.Json.JsonPropertyAttribute("name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string Name { get; }
